@@ -64,7 +64,8 @@ namespace TerraServiceStub {
         public StubServer(string prefix) {
             listener.Prefixes.Add(prefix);
             string dir = AppDomain.CurrentDomain.BaseDirectory;
-            places = File.ReadAllLines(Path.Combine(dir, "places.csv")).Skip(1).Select(line => line.Split(',')).Select(f => new PlaceRow {
+            places = File.ReadAllLines(Path.Combine(dir, "places.csv")).Where(line => !line.StartsWith("#")).Skip(1)
+                .Select(line => line.Split(',')).Select(f => new PlaceRow {
                 City = f[0], State = f[1], Country = f[2], Center = new LonLat(Number(f[4]), Number(f[3])), Type = f[5],
                 Population = int.Parse(f[6], CultureInfo.InvariantCulture), Mask = int.Parse(f[7], CultureInfo.InvariantCulture) }).ToList();
             blankTile = File.ReadAllBytes(Path.Combine(dir, "blank.jpg"));
