@@ -137,7 +137,7 @@ namespace TerraServiceStub {
                         E("ProjectionName", t.ProjectionName), E("WestLongitude", t.West), E("NorthLatitude", t.North),
                         E("EastLongitude", t.East), E("SouthLatitude", t.South)));
                 }
-                case "GetTileMetaFromLonLatPt": return TileMeta(TileAt(Point(r, "point"), (int)r.Element(Ns + "theme"), ScaleOf(r.Element(Ns + "scale"))));
+                case "GetTileMetaFromLonLatPt": return TileMeta(TileAt(Geo.ToUtm(Point(r, "point")), (int)r.Element(Ns + "theme"), ScaleOf(r.Element(Ns + "scale"))));
                 case "GetTileMetaFromTileId": return TileMeta(ReadTileId(r.Element(Ns + "id")));
                 case "GetTile": {
                     TileId id = ReadTileId(r.Element(Ns + "id"));
@@ -203,8 +203,7 @@ namespace TerraServiceStub {
                 Geo.DistanceKm(nearest.Center, point), direction, nearest.City, nearest.State, nearest.Country);
         }
 
-        static TileId TileAt(LonLat p, int theme, int scale) {
-            Utm u = Geo.ToUtm(p);
+        static TileId TileAt(Utm u, int theme, int scale) {
             double edge = TilePixels * MetresPerPixel(scale);
             return new TileId { Theme = theme, Scale = scale, Scene = u.Zone, X = (int)Math.Floor(u.X / edge), Y = (int)Math.Floor(u.Y / edge) };
         }
@@ -230,8 +229,8 @@ namespace TerraServiceStub {
             E("Capture", FindTheme(id.Theme).Capture) };
 
         static object[] AreaCoordinate(LonLat p, int theme, int scale) {
-            TileId id = TileAt(p, theme, scale);
             Utm u = Geo.ToUtm(p);
+            TileId id = TileAt(u, theme, scale);
             double mpp = MetresPerPixel(scale), edge = TilePixels * mpp;
             return new object[] { E("TileMeta", TileMeta(id)), E("Offset", E("Point", Xml(p)),
                 E("XOffset", (int)Math.Floor((u.X - id.X * edge) / mpp)), E("YOffset", (int)Math.Floor(((id.Y + 1) * edge - u.Y) / mpp))) };
