@@ -24,7 +24,7 @@ namespace TerraServiceStub {
     }
 
     public class PlaceRow {
-        public string City, State, Country, Type;
+        public string City, State, Country, Type, StateCode, CountryCode;
         public LonLat Center;
         public int Population, Mask;
     }
@@ -67,7 +67,8 @@ namespace TerraServiceStub {
             places = File.ReadAllLines(Path.Combine(dir, "places.csv")).Where(line => !line.StartsWith("#")).Skip(1)
                 .Select(line => line.Split(',')).Select(f => new PlaceRow {
                 City = f[0], State = f[1], Country = f[2], Center = new LonLat(Number(f[4]), Number(f[3])), Type = f[5],
-                Population = int.Parse(f[6], CultureInfo.InvariantCulture), Mask = int.Parse(f[7], CultureInfo.InvariantCulture) }).ToList();
+                Population = int.Parse(f[6], CultureInfo.InvariantCulture), Mask = int.Parse(f[7], CultureInfo.InvariantCulture),
+                StateCode = f[8], CountryCode = f[9] }).ToList();
             blankTile = File.ReadAllBytes(Path.Combine(dir, "blank.jpg"));
         }
 
@@ -179,7 +180,8 @@ namespace TerraServiceStub {
 
         PlaceRow Find(XElement place) {
             string city = (string)place.Element(Ns + "City"), state = (string)place.Element(Ns + "State"), country = (string)place.Element(Ns + "Country");
-            return places.FirstOrDefault(p => Same(p.City, city) && Same(p.State, state) && (string.IsNullOrEmpty(country) || Same(p.Country, country)))
+            return places.FirstOrDefault(p => Same(p.City, city) && (Same(p.State, state) || Same(p.StateCode, state))
+                && (string.IsNullOrEmpty(country) || Same(p.Country, country) || Same(p.CountryCode, country)))
                 ?? throw new ArgumentException(string.Format("Place not found: {0}, {1}", city, state));
         }
 

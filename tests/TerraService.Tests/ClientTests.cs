@@ -60,11 +60,16 @@ public class ClientTests {
     }
 
     [Fact]
-    public async Task FindsAPlaceByCityAndStateIgnoringCase() {
+    public async Task FindsAPlaceByCityAndStateNameOrCodeIgnoringCase() {
         var place = new Place { City = "rockford", State = "ILLINOIS" };
         var e = await Run<ConvertPlaceToLonLatPtCompletedEventArgs>((c, h) => { c.ConvertPlaceToLonLatPtCompleted += h; c.ConvertPlaceToLonLatPtAsync(place); });
         Assert.Equal(-89.094, e.Result.Lon, 6);
         Assert.Equal(42.2711, e.Result.Lat, 6);
+        var coded = new Place { City = "mountain view", State = "ca", Country = "us" };
+        var byCode = await Run<ConvertPlaceToLonLatPtCompletedEventArgs>((c, h) => { c.ConvertPlaceToLonLatPtCompleted += h; c.ConvertPlaceToLonLatPtAsync(coded); });
+        Assert.Null(byCode.Error);
+        Assert.Equal(-122.08, byCode.Result.Lon, 6);
+        Assert.Equal(37.4, byCode.Result.Lat, 6);
     }
 
     [Fact]
